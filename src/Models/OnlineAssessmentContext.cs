@@ -129,4 +129,88 @@ public partial class OnlineAssessmentContext : DbContext
         {
         }
     }
+
+    protected override void OnModelCreating(ModelBuilder modelBuilder)
+    {
+        modelBuilder.Entity<OrderPayment>(entity =>
+        {
+            entity.HasOne(d => d.CreatedByNavigation)
+                .WithMany(p => p.OrderPaymentCreatedByNavigation)
+                .HasForeignKey(d => d.CreatedBy);
+
+            entity.HasOne(d => d.UpdatedByNavigation)
+                .WithMany(p => p.OrderPaymentUpdatedByNavigation)
+                .HasForeignKey(d => d.UpdatedBy);
+
+            entity.HasOne(d => d.User)
+                .WithMany(p => p.OrderPaymentUser)
+                .HasForeignKey(d => d.UserId);
+        });
+
+        modelBuilder.Entity<Orders>(entity =>
+        {
+            entity.HasOne(d => d.CreatedByNavigation)
+                .WithMany(p => p.OrdersCreatedByNavigation)
+                .HasForeignKey(d => d.CreatedBy);
+
+            entity.HasOne(d => d.UpdatedByNavigation)
+                .WithMany(p => p.OrdersUpdatedByNavigation)
+                .HasForeignKey(d => d.UpdatedBy);
+        });
+
+        modelBuilder.Entity<PracticeAttempts>(entity =>
+        {
+            entity.HasOne(d => d.CreatedByNavigation)
+                .WithMany(p => p.PracticeAttemptsCreatedByNavigation)
+                .HasForeignKey(d => d.CreatedBy);
+
+            entity.HasOne(d => d.UpdatedByNavigation)
+                .WithMany(p => p.PracticeAttemptsUpdatedByNavigation)
+                .HasForeignKey(d => d.UpdatedBy);
+        });
+
+        modelBuilder.Entity<Practices>(entity =>
+        {
+            entity.HasOne(d => d.CreatedByNavigation)
+                .WithMany(p => p.PracticesCreatedByNavigation)
+                .HasForeignKey(d => d.CreatedBy);
+
+            entity.HasOne(d => d.UpdatedByNavigation)
+                .WithMany(p => p.PracticesUpdatedByNavigation)
+                .HasForeignKey(d => d.UpdatedBy);
+        });
+
+        modelBuilder.Entity<QuestionBugs>(entity =>
+        {
+            entity.HasOne(d => d.CreatedByNavigation)
+                .WithMany(p => p.QuestionBugsCreatedByNavigation)
+                .HasForeignKey(d => d.CreatedBy);
+
+            entity.HasOne(d => d.UpdatedByNavigation)
+                .WithMany(p => p.QuestionBugsUpdatedByNavigation)
+                .HasForeignKey(d => d.UpdatedBy);
+        });
+
+        modelBuilder.Entity<SubscribedExams>(entity =>
+        {
+            entity.HasOne(d => d.CreatedByNavigation)
+                .WithMany(p => p.SubscribedExamsCreatedByNavigation)
+                .HasForeignKey(d => d.CreatedBy);
+
+            entity.HasOne(d => d.UpdatedByNavigation)
+                .WithMany(p => p.SubscribedExamsUpdatedByNavigation)
+                .HasForeignKey(d => d.UpdatedBy);
+        });
+
+        modelBuilder.Entity<SubscribedPractices>(entity =>
+        {
+            entity.HasOne(d => d.CreatedByNavigation)
+                .WithMany(p => p.SubscribedPracticesCreatedByNavigation)
+                .HasForeignKey(d => d.CreatedBy);
+
+            entity.HasOne(d => d.UpdatedByNavigation)
+                .WithMany(p => p.SubscribedPracticesUpdatedByNavigation)
+                .HasForeignKey(d => d.UpdatedBy);
+        });
+    }
 }

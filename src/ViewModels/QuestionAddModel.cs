@@ -19,6 +19,15 @@ namespace OnlineAssessment.Domain.ViewModels
         public List<QuestionOptionCloneModel>? options { get; set; }
     }
 
+    public class QuestionOptionCloneModel
+    {
+        [Key]
+        public int id { get; set; }
+
+        [Required]
+        public string? text { get; set; }
+    }
+
     public class QuestionAddModel
     {
         [Required]

@@ -37,6 +37,18 @@ namespace OnlineAssessment.Domain.ViewModels
         public bool? IsActive { get; set; }
     }
 
+    public class StudyNoteAddModel
+    {
+        public int SubjectId { get; set; }
+        public int? CategoryId { get; set; }
+        public int? SubCategoryId { get; set; }
+        public string? Name { get; set; }
+        public string? Description { get; set; }
+        public string? PdfUrl { get; set; }
+        public string? VideoUrl { get; set; }
+        public string? Status { get; set; }
+    }
+
     /// <summary>
     /// Adds a Required Id to the add shape; Required on an int never fails, so a missing Id binds
     /// as 0.

@@ -60,4 +60,8 @@ namespace OnlineAssessment.Domain.ViewModels
         public bool? isActive { get; set; }
         public bool? isDeleted { get; set; }
     }
+
+    public class TeacherViewModel : UserViewModel
+    {
+    }
 }

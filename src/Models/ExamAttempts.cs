@@ -1,0 +1,7 @@
+namespace OnlineAssessment.Domain.Models
+{
+    public partial class ExamAttempts
+    {
+        public int Id { get; set; }
+    }
+}

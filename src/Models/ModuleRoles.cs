@@ -1,0 +1,7 @@
+namespace OnlineAssessment.Domain.Models
+{
+    public partial class ModuleRoles
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace OnlineAssessment.Domain.Models
+{
+    public partial class Orders
+    {
+        public int Id { get; set; }
+        public int? CreatedBy { get; set; }
+        public int? UpdatedBy { get; set; }
+
+        public virtual Users CreatedByNavigation { get; set; }
+        public virtual Users UpdatedByNavigation { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace OnlineAssessment.Domain.Models
+{
+    public partial class Plans
+    {
+        public int Id { get; set; }
+    }
+}

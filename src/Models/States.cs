@@ -1,0 +1,7 @@
+namespace OnlineAssessment.Domain.Models
+{
+    public partial class States
+    {
+        public int Id { get; set; }
+    }
+}

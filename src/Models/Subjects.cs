@@ -1,0 +1,7 @@
+namespace OnlineAssessment.Domain.Models
+{
+    public partial class Subjects
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace OnlineAssessment.Domain.Models
+{
+    public partial class SubscribedPractices
+    {
+        public int Id { get; set; }
+        public int SubscriptionId { get; set; }
+        public int? CreatedBy { get; set; }
+        public int? UpdatedBy { get; set; }
+
+        public virtual Users CreatedByNavigation { get; set; }
+        public virtual Users UpdatedByNavigation { get; set; }
+        public virtual Subscriptions Subscription { get; set; }
+    }
+}
